@@ -103,7 +103,8 @@ namespace DTECount
 			string pair;
 			
 			// Pairs overlap, so "abc" gives "ab" and "bc". Strings shorter than two characters
-			// give none.
+			// give none. A pair does not overlap itself: "aaa" holds one "aa" that can be
+			// replaced, not two.
 			for(int i = 0; i < str.Length - 1; i++)
 			{
 				pair = str.Substring(i, 2);
@@ -116,6 +117,11 @@ namespace DTECount
 				{
 					this.pairs.Add(pair);
 					this.pcount.Add(1);
+				}
+				
+				if(i + 2 < str.Length && str.Substring(i + 1, 2) == pair)
+				{
+					i++;
 				}
 			}
 		}
@@ -169,13 +175,13 @@ namespace DTECount
 
 		private void BOptimizeClick(object sender, EventArgs e)
 		{
-			if(this.tTarget.Text == "")
+			int target;
+			
+			if(!int.TryParse(this.tTarget.Text, out target))
 			{
 				MessageBox.Show("Please enter a target size.", appName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			
-			int target = Convert.ToInt32(this.tTarget.Text);
 			
 			// Each pass moves the top, most frequent pair into the table until the size fits or no
 			// pairs remain.
@@ -218,7 +224,17 @@ namespace DTECount
 			string[] items = new string[this.lDTETable.Items.Count];
 			string clip = "";
 			
-			int tTblStart = Convert.ToInt32(this.tTblStart.Text, 16);
+			int tTblStart;
+			
+			try
+			{
+				tTblStart = Convert.ToInt32(this.tTblStart.Text, 16);
+			}
+			catch(Exception)
+			{
+				MessageBox.Show("Please enter a table start in hex.", appName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
+			}
 			
 			this.lDTETable.Items.CopyTo(items, 0);
 			

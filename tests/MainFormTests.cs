@@ -91,11 +91,11 @@ namespace DTECount
 		[Fact]
 		public void CountListsOverlappingPairsMostFrequentFirstWithinEachLine()
 		{
-			Count("aaab" + NL + "ba");
+			Count("abcab" + NL + "ba");
 			string[] output = Items("lOutput");
-			Assert.Equal("2 - aa", output[0]);
-			Assert.Equal(new[]{"1 - ab", "1 - ba"}, output.Skip(1).OrderBy(i => i));
-			Assert.Equal("Pairs Found: 3", Find<Label>("lNumPairs").Text);
+			Assert.Equal("2 - ab", output[0]);
+			Assert.Equal(new[]{"1 - ba", "1 - bc", "1 - ca"}, output.Skip(1).OrderBy(i => i));
+			Assert.Equal("Pairs Found: 4", Find<Label>("lNumPairs").Text);
 		}
 		
 		[Fact]
@@ -159,6 +159,10 @@ namespace DTECount
 			DoubleClick("ab");
 			DoubleClick("cd");
 			DoubleClick("ef");
+			// The start box is empty at first: a message, and nothing is copied.
+			Clipboard.SetText("before");
+			ExpectMessage(() => Click("bCopy"));
+			Assert.Equal("before", Clipboard.GetText());
 			Find<TextBox>("tTblStart").Text = "9";
 			Click("bCopy");
 			Assert.Equal("09=ab" + NL + "0a=cd" + NL + "0b=ef" + NL, Clipboard.GetText());
