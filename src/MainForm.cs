@@ -224,11 +224,11 @@ namespace DTECount
 			string[] items = new string[this.lDTETable.Items.Count];
 			string clip = "";
 			
-			int tTblStart;
+			int tableStart;
 			
 			try
 			{
-				tTblStart = Convert.ToInt32(this.tTblStart.Text, 16);
+				tableStart = Convert.ToInt32(this.tTblStart.Text, 16);
 			}
 			catch(Exception)
 			{
@@ -242,7 +242,7 @@ namespace DTECount
 			{
 				// Numbers count up in lowercase hex from the start value, padded to at least two
 				// digits. With start "80", the third entry is "82=pair".
-				clip += Convert.ToString(i + tTblStart, 16).PadLeft(2, '0') + "=" + ((String)(items[i].Split(new string[]{" - "}, StringSplitOptions.None)[1])) + Environment.NewLine;
+				clip += Convert.ToString(i + tableStart, 16).PadLeft(2, '0') + "=" + ((String)(items[i].Split(new string[]{" - "}, StringSplitOptions.None)[1])) + Environment.NewLine;
 			}
 			
 			Clipboard.SetText(clip);
