@@ -163,9 +163,9 @@ namespace DTECount
 			string[] sep = new string[]{" - "};
 			// Entries read "count - pair". Each occurrence of a pair saves one character, so "50 -
 			// th" lowers the size by 50.
-			this.curSize -= Convert.ToInt32((this.lOutput.SelectedItem.ToString().Split(sep, StringSplitOptions.None)[0]));
+			this.curSize -= Convert.ToInt32(this.lOutput.SelectedItem.ToString().Split(sep, StringSplitOptions.None)[0]);
 			
-			this.lDTETable.Items.Add((String)this.lOutput.SelectedItem);
+			this.lDTETable.Items.Add(this.lOutput.SelectedItem);
 			
 			this.lOutput.Items.Remove(this.lOutput.SelectedItem);
 			// Recounting is needed because replacing a pair changes the counts of pairs that
@@ -242,7 +242,7 @@ namespace DTECount
 			{
 				// Numbers count up in lowercase hex from the start value, padded to at least two
 				// digits. With start "80", the third entry is "82=pair".
-				clip += Convert.ToString(i + tableStart, 16).PadLeft(2, '0') + "=" + ((String)(items[i].Split(new string[]{" - "}, StringSplitOptions.None)[1])) + Environment.NewLine;
+				clip += Convert.ToString(i + tableStart, 16).PadLeft(2, '0') + "=" + items[i].Split(new string[]{" - "}, StringSplitOptions.None)[1] + Environment.NewLine;
 			}
 			
 			Clipboard.SetText(clip);
